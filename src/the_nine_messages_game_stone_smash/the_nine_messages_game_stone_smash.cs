@@ -1,0 +1,13 @@
+namespace the_nine_messages_game_stone_smash
+{
+    // The contracts below declare no fields: no code here reads or writes one. A payload decoded
+    // into one keeps every field in its extension object and is written back unchanged.
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PbufStoneSmashRankListUnit")]
+    public class PbufStoneSmashRankListUnit : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
