@@ -56,7 +56,7 @@ namespace the_nine_messages_game
             {
                 // Switching on while unset stores "" explicitly. Switching off drops any stored
                 // uid.
-                if (value == (_equip_item_uid == null)) _equip_item_uid = value ? this.equip_item_uid : (string) null;
+                if (value == (_equip_item_uid == null)) _equip_item_uid = value ? this.equip_item_uid : null;
             }
         }
 

@@ -55,7 +55,7 @@ namespace the_nine_messages_game
             set
             {
                 // Switching on while unset stores "" explicitly.
-                if (value == (_equip_item_uid == null)) _equip_item_uid = value ? this.equip_item_uid : (string) null;
+                if (value == (_equip_item_uid == null)) _equip_item_uid = value ? this.equip_item_uid : null;
             }
         }
 

@@ -25,7 +25,7 @@ namespace the_nine_messages_game
     public bool json_logSpecified
     {
       get { return _json_log != null; }
-      set { if (value == (_json_log == null)) _json_log = value ? this.json_log : (string) null; }
+      set { if (value == (_json_log == null)) _json_log = value ? this.json_log : null; }
     }
     private bool ShouldSerializejson_log() { return json_logSpecified; }
     private void Resetjson_log() { json_logSpecified = false; }
@@ -165,7 +165,7 @@ namespace the_nine_messages_game
     public bool account_uidSpecified
     {
       get { return _account_uid != null; }
-      set { if (value == (_account_uid == null)) _account_uid = value ? this.account_uid : (string) null; }
+      set { if (value == (_account_uid == null)) _account_uid = value ? this.account_uid : null; }
     }
     private bool ShouldSerializeaccount_uid() { return account_uidSpecified; }
     private void Resetaccount_uid() { account_uidSpecified = false; }
@@ -232,7 +232,7 @@ namespace the_nine_messages_game
     public bool coupon_keySpecified
     {
       get { return _coupon_key != null; }
-      set { if (value == (_coupon_key == null)) _coupon_key = value ? this.coupon_key : (string) null; }
+      set { if (value == (_coupon_key == null)) _coupon_key = value ? this.coupon_key : null; }
     }
     private bool ShouldSerializecoupon_key() { return coupon_keySpecified; }
     private void Resetcoupon_key() { coupon_keySpecified = false; }

@@ -90,7 +90,7 @@ namespace the_nine_messages_game {
                 // Turning the flag on for an unset nickname stores "", so an empty string goes on
                 // the wire.
                 if (value == (_nickname == null))
-                    _nickname = value ? this.nickname : (string)null;
+                    _nickname = value ? this.nickname : null;
             }
         }
 
@@ -139,7 +139,7 @@ namespace the_nine_messages_game {
             get { return _nickname != null; }
             set {
                 if (value == (_nickname == null))
-                    _nickname = value ? this.nickname : (string)null;
+                    _nickname = value ? this.nickname : null;
             }
         }
 

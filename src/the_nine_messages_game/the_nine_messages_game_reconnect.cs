@@ -54,7 +54,7 @@ namespace the_nine_messages_game {
     public bool master_idSpecified
     {
       get { return _master_id != null; }
-      set { if (value == (_master_id == null)) _master_id = value ? this.master_id : (string)null; }
+      set { if (value == (_master_id == null)) _master_id = value ? this.master_id : null; }
     }
     private bool ShouldSerializemaster_id() { return master_idSpecified; }
     private void Resetmaster_id() { master_idSpecified = false; }

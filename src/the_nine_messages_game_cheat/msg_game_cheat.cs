@@ -31,7 +31,7 @@ namespace the_nine_messages_game_cheat
       // This acts only when the requested state differs from the current one. Setting true on an
       // absent field stores "", so the field is written as an empty string: a two-byte tag plus a
       // zero length byte, 3 bytes. Setting false drops the field from the wire.
-      set { if (value == (_command == null)) _command = value ? this.command : (string) null; }
+      set { if (value == (_command == null)) _command = value ? this.command : null; }
     }
     /// <summary>
     /// protobuf-net finds ShouldSerialize and Reset by name, so these names must keep matching the

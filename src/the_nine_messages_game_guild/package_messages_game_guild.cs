@@ -34,7 +34,7 @@ using System;
       // so the field becomes present and is written. Setting it to false clears the field to null.
       // Setting it to the state it already has changes nothing, so a present value is never
       // overwritten.
-      set { if (value == (_account_uid == null)) _account_uid = value ? account_uid : (string)null; }
+      set { if (value == (_account_uid == null)) _account_uid = value ? account_uid : null; }
     }
     /// <summary>
     /// protobuf-net finds ShouldSerialize and Reset methods by name through reflection. They may
@@ -152,7 +152,7 @@ using System;
     public bool uuidSpecified
     {
       get { return _uuid != null; }
-      set { if (value == (_uuid == null)) _uuid = value ? uuid : (string)null; }
+      set { if (value == (_uuid == null)) _uuid = value ? uuid : null; }
     }
     private bool ShouldSerializeuuid() { return uuidSpecified; }
     private void Resetuuid() { uuidSpecified = false; }
@@ -202,7 +202,7 @@ using System;
     public bool uuidSpecified
     {
       get { return _uuid != null; }
-      set { if (value == (_uuid == null)) _uuid = value ? uuid : (string)null; }
+      set { if (value == (_uuid == null)) _uuid = value ? uuid : null; }
     }
     private bool ShouldSerializeuuid() { return uuidSpecified; }
     private void Resetuuid() { uuidSpecified = false; }
@@ -277,7 +277,7 @@ using System;
     public bool uuidSpecified
     {
       get { return _uuid != null; }
-      set { if (value == (_uuid == null)) _uuid = value ? uuid : (string)null; }
+      set { if (value == (_uuid == null)) _uuid = value ? uuid : null; }
     }
     /// <summary>
     /// reward_step is tag 17 in this request but 18 in ResGuildAttendanceReward. Tags are numbered
@@ -435,7 +435,7 @@ using System;
     public bool account_uidSpecified
     {
       get { return _account_uid != null; }
-      set { if (value == (_account_uid == null)) _account_uid = value ? account_uid : (string)null; }
+      set { if (value == (_account_uid == null)) _account_uid = value ? account_uid : null; }
     }
     private bool ShouldSerializeaccount_uid() { return account_uidSpecified; }
     private void Resetaccount_uid() { account_uidSpecified = false; }

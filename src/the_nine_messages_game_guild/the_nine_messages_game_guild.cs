@@ -36,7 +36,7 @@ namespace the_nine_messages_game_guild
             // Acts only when the requested state differs from the current one. Setting true on an
             // unset field stores the getter's fallback "", so the field becomes present and is
             // written as a zero-length string. Setting false drops it back to null.
-            set { if (value == (_account_uid == null)) _account_uid = value ? this.account_uid : (string) null; }
+            set { if (value == (_account_uid == null)) _account_uid = value ? this.account_uid : null; }
         }
         /// <summary>
         /// protobuf-net finds ShouldSerialize and Reset methods by the property name. Renaming the
@@ -102,7 +102,7 @@ namespace the_nine_messages_game_guild
         public bool masterSpecified
         {
             get { return _master != null; }
-            set { if (value == (_master == null)) _master = value ? this.master : (string) null; }
+            set { if (value == (_master == null)) _master = value ? this.master : null; }
         }
         private bool ShouldSerializemaster() => masterSpecified;
         private void Resetmaster() => masterSpecified = false;
@@ -133,7 +133,7 @@ namespace the_nine_messages_game_guild
         public bool masterSpecified
         {
             get { return _master != null; }
-            set { if (value == (_master == null)) _master = value ? this.master : (string) null; }
+            set { if (value == (_master == null)) _master = value ? this.master : null; }
         }
         private bool ShouldSerializemaster() => masterSpecified;
         private void Resetmaster() => masterSpecified = false;
@@ -163,7 +163,7 @@ namespace the_nine_messages_game_guild
         public bool member_uidSpecified
         {
             get { return _member_uid != null; }
-            set { if (value == (_member_uid == null)) _member_uid = value ? this.member_uid : (string) null; }
+            set { if (value == (_member_uid == null)) _member_uid = value ? this.member_uid : null; }
         }
         private bool ShouldSerializemember_uid() => member_uidSpecified;
         private void Resetmember_uid() => member_uidSpecified = false;
@@ -226,7 +226,7 @@ namespace the_nine_messages_game_guild
         public bool member_nameSpecified
         {
             get { return _member_name != null; }
-            set { if (value == (_member_name == null)) _member_name = value ? this.member_name : (string) null; }
+            set { if (value == (_member_name == null)) _member_name = value ? this.member_name : null; }
         }
         private bool ShouldSerializemember_name() => member_nameSpecified;
         private void Resetmember_name() => member_nameSpecified = false;
@@ -349,7 +349,7 @@ namespace the_nine_messages_game_guild
         public bool change_nameSpecified
         {
             get { return _change_name != null; }
-            set { if (value == (_change_name == null)) _change_name = value ? this.change_name : (string) null; }
+            set { if (value == (_change_name == null)) _change_name = value ? this.change_name : null; }
         }
         private bool ShouldSerializechange_name() => change_nameSpecified;
         private void Resetchange_name() => change_nameSpecified = false;
@@ -406,7 +406,7 @@ namespace the_nine_messages_game_guild
         public bool change_nameSpecified
         {
             get { return _change_name != null; }
-            set { if (value == (_change_name == null)) _change_name = value ? this.change_name : (string) null; }
+            set { if (value == (_change_name == null)) _change_name = value ? this.change_name : null; }
         }
         private bool ShouldSerializechange_name() => change_nameSpecified;
         private void Resetchange_name() => change_nameSpecified = false;

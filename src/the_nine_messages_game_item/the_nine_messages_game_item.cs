@@ -176,7 +176,7 @@ namespace the_nine_messages_game_item {
     [global::System.ComponentModel.Browsable(false)]
     public bool reinforce_item_uidSpecified {
       get { return _reinforce_item_uid != null; }
-      set { if (value == (_reinforce_item_uid == null)) _reinforce_item_uid = value ? this.reinforce_item_uid : (string)null; }
+      set { if (value == (_reinforce_item_uid == null)) _reinforce_item_uid = value ? this.reinforce_item_uid : null; }
     }
     private bool ShouldSerializereinforce_item_uid() { return reinforce_item_uidSpecified; }
     private void Resetreinforce_item_uid() { reinforce_item_uidSpecified = false; }

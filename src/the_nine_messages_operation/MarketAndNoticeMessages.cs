@@ -74,7 +74,7 @@ namespace the_nine_messages_operation
     public bool user_uidSpecified
     {
       get { return _user_uid != null; }
-      set { if (value == (_user_uid == null)) _user_uid = value ? this.user_uid : (string)null; }
+      set { if (value == (_user_uid == null)) _user_uid = value ? this.user_uid : null; }
     }
     private bool ShouldSerializeuser_uid() { return user_uidSpecified; }
     private void Resetuser_uid() { user_uidSpecified = false; }
@@ -91,7 +91,7 @@ namespace the_nine_messages_operation
     public bool goods_uidSpecified
     {
       get { return _goods_uid != null; }
-      set { if (value == (_goods_uid == null)) _goods_uid = value ? this.goods_uid : (string)null; }
+      set { if (value == (_goods_uid == null)) _goods_uid = value ? this.goods_uid : null; }
     }
     private bool ShouldSerializegoods_uid() { return goods_uidSpecified; }
     private void Resetgoods_uid() { goods_uidSpecified = false; }
@@ -163,7 +163,7 @@ namespace the_nine_messages_operation
     public bool user_uuidSpecified
     {
       get { return _user_uuid != null; }
-      set { if (value == (_user_uuid == null)) _user_uuid = value ? this.user_uuid : (string)null; }
+      set { if (value == (_user_uuid == null)) _user_uuid = value ? this.user_uuid : null; }
     }
     private bool ShouldSerializeuser_uuid() { return user_uuidSpecified; }
     private void Resetuser_uuid() { user_uuidSpecified = false; }
@@ -232,7 +232,7 @@ namespace the_nine_messages_operation
     public bool notice_msgSpecified
     {
       get { return _notice_msg != null; }
-      set { if (value == (_notice_msg == null)) _notice_msg = value ? this.notice_msg : (string)null; }
+      set { if (value == (_notice_msg == null)) _notice_msg = value ? this.notice_msg : null; }
     }
     private bool ShouldSerializenotice_msg() { return notice_msgSpecified; }
     private void Resetnotice_msg() { notice_msgSpecified = false; }
@@ -286,7 +286,7 @@ namespace the_nine_messages_operation
     public bool notice_uuidSpecified
     {
       get { return _notice_uuid != null; }
-      set { if (value == (_notice_uuid == null)) _notice_uuid = value ? this.notice_uuid : (string)null; }
+      set { if (value == (_notice_uuid == null)) _notice_uuid = value ? this.notice_uuid : null; }
     }
     private bool ShouldSerializenotice_uuid() { return notice_uuidSpecified; }
     private void Resetnotice_uuid() { notice_uuidSpecified = false; }
@@ -303,7 +303,7 @@ namespace the_nine_messages_operation
     public bool notice_msgSpecified
     {
       get { return _notice_msg != null; }
-      set { if (value == (_notice_msg == null)) _notice_msg = value ? this.notice_msg : (string)null; }
+      set { if (value == (_notice_msg == null)) _notice_msg = value ? this.notice_msg : null; }
     }
     private bool ShouldSerializenotice_msg() { return notice_msgSpecified; }
     private void Resetnotice_msg() { notice_msgSpecified = false; }
@@ -523,7 +523,7 @@ namespace the_nine_messages_operation
     public bool notice_uuidSpecified
     {
       get { return _notice_uuid != null; }
-      set { if (value == (_notice_uuid == null)) _notice_uuid = value ? this.notice_uuid : (string)null; }
+      set { if (value == (_notice_uuid == null)) _notice_uuid = value ? this.notice_uuid : null; }
     }
     private bool ShouldSerializenotice_uuid() { return notice_uuidSpecified; }
     private void Resetnotice_uuid() { notice_uuidSpecified = false; }

@@ -54,7 +54,7 @@ namespace the_nine_messages_operation
     public bool search_stringSpecified
     {
       get { return _search_string != null; }
-      set { if (value == (_search_string==null)) _search_string = value ? this.search_string : (string)null; }
+      set { if (value == (_search_string==null)) _search_string = value ? this.search_string : null; }
     }
     #region Private members
     private the_nine_define.E_USER_SEARCH_TYPE? _search_type;
@@ -145,7 +145,7 @@ namespace the_nine_messages_operation
     public bool user_uidSpecified
     {
       get { return _user_uid != null; }
-      set { if (value == (_user_uid==null)) _user_uid = value ? this.user_uid : (string)null; }
+      set { if (value == (_user_uid==null)) _user_uid = value ? this.user_uid : null; }
     }
     #region Private members
     private string _user_uid;
@@ -215,7 +215,7 @@ namespace the_nine_messages_operation
     public bool user_uidSpecified
     {
       get { return _user_uid != null; }
-      set { if (value == (_user_uid==null)) _user_uid = value ? this.user_uid : (string)null; }
+      set { if (value == (_user_uid==null)) _user_uid = value ? this.user_uid : null; }
     }
     #region Private members
     private string _user_uid;
@@ -298,7 +298,7 @@ namespace the_nine_messages_operation
     public bool user_idSpecified
     {
       get { return _user_id != null; }
-      set { if (value == (_user_id==null)) _user_id = value ? this.user_id : (string)null; }
+      set { if (value == (_user_id==null)) _user_id = value ? this.user_id : null; }
     }
     #region Private members
     private string _user_id;
@@ -379,7 +379,7 @@ namespace the_nine_messages_operation
 		public bool TypeSpecified
 		{
 			get { return _Type != null; }
-			set { if (value == (_Type == null)) _Type = value ? this.Type : (string)null; }
+			set { if (value == (_Type == null)) _Type = value ? this.Type : null; }
 		}
 		#region Private members
 		private string _Type;
@@ -426,7 +426,7 @@ namespace the_nine_messages_operation
 		public bool ValueSpecified
 		{
 			get { return _Value != null; }
-			set { if (value == (_Value == null)) _Value = value ? this.Value : (string)null; }
+			set { if (value == (_Value == null)) _Value = value ? this.Value : null; }
 		}
 		#region Private members
 		private the_nine_messages_result.E_PROTO_RESULT? _result;
@@ -461,7 +461,7 @@ namespace the_nine_messages_operation
 		public bool TypeSpecified
 		{
 			get { return _Type != null; }
-			set { if (value == (_Type == null)) _Type = value ? this.Type : (string)null; }
+			set { if (value == (_Type == null)) _Type = value ? this.Type : null; }
 		}
 		
 		[global::ProtoBuf.ProtoMember(17, IsRequired = false, Name = @"Value", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -477,7 +477,7 @@ namespace the_nine_messages_operation
 		public bool ValueSpecified
 		{
 			get { return _Value != null; }
-			set { if (value == (_Value == null)) _Value = value ? this.Value : (string)null; }
+			set { if (value == (_Value == null)) _Value = value ? this.Value : null; }
 		}
 		#region Private members
 		private string _Type;
@@ -559,7 +559,7 @@ namespace the_nine_messages_operation
     public bool receiver_uuidSpecified
     {
       get { return _receiver_uuid != null; }
-      set { if (value == (_receiver_uuid==null)) _receiver_uuid = value ? this.receiver_uuid : (string)null; }
+      set { if (value == (_receiver_uuid==null)) _receiver_uuid = value ? this.receiver_uuid : null; }
     }
     
     /// <summary>

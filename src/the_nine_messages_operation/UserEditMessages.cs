@@ -159,7 +159,7 @@ namespace the_nine_messages_operation {
     public bool user_uuidSpecified
     {
       get { return _user_uuid != null; }
-      set { if (value == (_user_uuid == null)) _user_uuid = value ? this.user_uuid : (string)null; }
+      set { if (value == (_user_uuid == null)) _user_uuid = value ? this.user_uuid : null; }
     }
     private bool ShouldSerializeuser_uuid() { return user_uuidSpecified; }
     private void Resetuser_uuid() { user_uuidSpecified = false; }
@@ -244,7 +244,7 @@ namespace the_nine_messages_operation {
     public bool user_uuidSpecified
     {
       get { return _user_uuid != null; }
-      set { if (value == (_user_uuid == null)) _user_uuid = value ? this.user_uuid : (string)null; }
+      set { if (value == (_user_uuid == null)) _user_uuid = value ? this.user_uuid : null; }
     }
     private bool ShouldSerializeuser_uuid() { return user_uuidSpecified; }
     private void Resetuser_uuid() { user_uuidSpecified = false; }
@@ -326,7 +326,7 @@ namespace the_nine_messages_operation {
     public bool user_uuidSpecified
     {
       get { return _user_uuid != null; }
-      set { if (value == (_user_uuid == null)) _user_uuid = value ? this.user_uuid : (string)null; }
+      set { if (value == (_user_uuid == null)) _user_uuid = value ? this.user_uuid : null; }
     }
   
     private global::the_nine_define.E_CHAR_JOB_TYPE? _char_type;
@@ -431,7 +431,7 @@ namespace the_nine_messages_operation {
     public bool user_uuidSpecified
     {
       get { return _user_uuid != null; }
-      set { if (value == (_user_uuid == null)) _user_uuid = value ? this.user_uuid : (string)null; }
+      set { if (value == (_user_uuid == null)) _user_uuid = value ? this.user_uuid : null; }
     }
     private bool ShouldSerializeuser_uuid() { return user_uuidSpecified; }
     private void Resetuser_uuid() { user_uuidSpecified = false; }
@@ -507,7 +507,7 @@ namespace the_nine_messages_operation {
     public bool mail_uuidSpecified
     {
       get { return _mail_uuid != null; }
-      set { if (value == (_mail_uuid == null)) _mail_uuid = value ? this.mail_uuid : (string)null; }
+      set { if (value == (_mail_uuid == null)) _mail_uuid = value ? this.mail_uuid : null; }
     }
     private bool ShouldSerializemail_uuid() { return mail_uuidSpecified; }
     private void Resetmail_uuid() { mail_uuidSpecified = false; }
@@ -568,7 +568,7 @@ namespace the_nine_messages_operation {
     public bool user_uidSpecified
     {
       get { return _user_uid != null; }
-      set { if (value == (_user_uid == null)) _user_uid = value ? this.user_uid : (string)null; }
+      set { if (value == (_user_uid == null)) _user_uid = value ? this.user_uid : null; }
     }
   
     private string _goods_uid;
@@ -583,7 +583,7 @@ namespace the_nine_messages_operation {
     public bool goods_uidSpecified
     {
       get { return _goods_uid != null; }
-      set { if (value == (_goods_uid == null)) _goods_uid = value ? this.goods_uid : (string)null; }
+      set { if (value == (_goods_uid == null)) _goods_uid = value ? this.goods_uid : null; }
     }
     /// <summary>
     /// Each optional string has its own ShouldSerialize and Reset pair, so user_uid and goods_uid
